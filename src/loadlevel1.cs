@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class loadlevel1 : MonoBehaviour {
+	public string level;
+	
+
+	// Update is called once per frame
+	void Update () {
+		
+	}
+	/// <summary>
+	/// Any collider staying inside, whatever its tag, loads scene index 2.
+	/// </summary>
+	void OnTriggerStay(Collider theCollider){
+		Application.LoadLevel (2);
+
+	}
+}

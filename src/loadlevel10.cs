@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class loadlevel10 : MonoBehaviour {
+	public string level;
+	
+
+	// Update is called once per frame
+	void Update () {
+		
+	}
+
+	/// <summary>
+	/// Any collider staying inside loads scene index 11, one past this name.
+	/// </summary>
+	void OnTriggerStay(Collider theCollider){
+		Application.LoadLevel (11);
+
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class loadlevel11 : MonoBehaviour {
+	public string level;
+	
+
+	// Update is called once per frame
+	void Update () {
+		
+	}
+	/// <summary>
+	/// Any collider staying inside loads scene index 12, one past this name.
+	/// </summary>
+	void OnTriggerStay(Collider theCollider){
+		Application.LoadLevel (12);
+
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+[System.Serializable]
+public class loadlevel7:MonoBehaviour {
+	public string level;
+	public virtual void Update() {
+	}
+	/// <summary>
+	/// Fires for every overlapping collider, not only the player.
+	/// </summary>
+	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+		// Build index 8, one past this class's number.
+		Application.LoadLevel(8);
+	}
+	public virtual void Main() {
+	}
+}
