@@ -8,6 +8,9 @@ public class gamestart : MonoBehaviour {
 	bool mainMenu = false ;
 	WeaponManager weaponManager;
 	
+	void Start () {
+		weaponManager = FindObjectOfType<WeaponManager> ();
+	}
 	
 	void Update () {
 	
