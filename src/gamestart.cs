@@ -30,10 +30,9 @@ public class gamestart : MonoBehaviour {
 	void OnGUI()
 	{
 		GUI.skin = mySkin ;
-		float a=0.7f;
 		Color c = GUI.color;
 		// Every control drawn after this, all three buttons too, renders at 70% opacity.
-		c.a = a;
+		c.a = 0.7f;
 		GUI.color = c;
 
 		if( GUI.Button( new Rect( 80 , 420 , 150 , 50 ) , " 战  斗 " ) )
