@@ -7,7 +7,7 @@ public class loadlevel3:MonoBehaviour {
 	/// <summary>
 	/// Runs for any collider staying inside the trigger; no tag check.
 	/// </summary>
-	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+	public virtual void OnTriggerStay(Collider theCollider) {
 		// Loads by build index 4, one past this class's number.
 		Application.LoadLevel(4);
 	}

@@ -7,7 +7,7 @@ public class loadlevel4:MonoBehaviour {
 	/// <summary>
 	/// Any collider that stays inside the trigger starts the load.
 	/// </summary>
-	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+	public virtual void OnTriggerStay(Collider theCollider) {
 		// Build index 5: reordering scenes in build settings changes the target.
 		Application.LoadLevel(5);
 	}

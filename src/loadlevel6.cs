@@ -7,7 +7,7 @@ public class loadlevel6:MonoBehaviour {
 	/// <summary>
 	/// Any collider that stays inside the trigger starts the load.
 	/// </summary>
-	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+	public virtual void OnTriggerStay(Collider theCollider) {
 		// Build index 7; the number follows the build-settings order, not scene names.
 		Application.LoadLevel(7);
 	}

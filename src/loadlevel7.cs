@@ -7,7 +7,7 @@ public class loadlevel7:MonoBehaviour {
 	/// <summary>
 	/// Fires for every overlapping collider, not only the player.
 	/// </summary>
-	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+	public virtual void OnTriggerStay(Collider theCollider) {
 		// Build index 8, one past this class's number.
 		Application.LoadLevel(8);
 	}

@@ -7,7 +7,7 @@ public class loadlevel8:MonoBehaviour {
 	/// <summary>
 	/// Any collider that stays inside the trigger starts the load.
 	/// </summary>
-	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+	public virtual void OnTriggerStay(Collider theCollider) {
 		// Build index 9; the build must hold at least ten scenes.
 		Application.LoadLevel(9);
 	}

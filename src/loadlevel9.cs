@@ -7,7 +7,7 @@ public class loadlevel9:MonoBehaviour {
 	/// <summary>
 	/// Fires for every overlapping collider, not only the player.
 	/// </summary>
-	public virtual void OnTriggerStay(UnityEngine.Collider theCollider) {
+	public virtual void OnTriggerStay(Collider theCollider) {
 		// Build index 10; the build must hold at least eleven scenes.
 		Application.LoadLevel(10);
 	}
